@@ -6,4 +6,31 @@ namespace Mitevex.ApiClient.ResourceManagement.Services
     {
         IResourceManagementApiClient CreateClient(string address);
     }
+
+    /// <summary>
+    /// Creates Resource management clients on the HttpClient named <see cref="Constants.DefaultResourceManagementApiHttpClientName"/>
+    /// </summary>
+    public class ResourceManagementClientFactory : IResourceManagementClientFactory
+    {
+        private readonly System.Net.Http.IHttpClientFactory _httpClientFactory;
+
+        /// <summary>
+        /// Creates the factory over the HttpClient factory of the dependency injection
+        /// </summary>
+        /// <param name="httpClientFactory">The HttpClient factory to take the named HttpClient from</param>
+        public ResourceManagementClientFactory(System.Net.Http.IHttpClientFactory httpClientFactory)
+        {
+            _httpClientFactory = httpClientFactory;
+        }
+
+        /// <summary>
+        /// Creates a client for the Resource management API at the given address
+        /// </summary>
+        /// <param name="address">The base address of the API</param>
+        /// <returns>The client.</returns>
+        public IResourceManagementApiClient CreateClient(string address)
+        {
+            return new ResourceManagementApiClient(_httpClientFactory.CreateClient(Constants.DefaultResourceManagementApiHttpClientName)) { BaseUrl = address };
+        }
+    }
 }
