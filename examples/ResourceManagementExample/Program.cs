@@ -1,4 +1,4 @@
-// The library's example: dotnet run -- <server address> <username> <password>
+// The library's example: dotnet run -- <server address> <username> <password> [new username]
 using Microsoft.Extensions.DependencyInjection;
 using Mitevex.ApiClient.Abstractions.Models;
 using Mitevex.ApiClient.ResourceManagement;
@@ -22,4 +22,11 @@ catch (resourcemanagementApiException exception) when (exception.StatusCode == 4
 
 foreach (var me in (await client.UserInfoAsync()).Data.Items)
     Console.WriteLine($"Signed in as {me.Username}; groups: {string.Join(", ", me.UserGroups)}");
+
+if (args.Length > 3)
+    await client.CreateUserAsync(new CreateUserRequest { Username = args[3], Password = args[3] + "-password" });
+var users = await client.GetUsersAsync(1, 10, null, null, null, null, null, null, null, null, null, null, null);
+Console.WriteLine($"Users (page 1 of {users.Data.TotalPages}):");
+foreach (var user in users.Data.Items)
+    Console.WriteLine($"  {user.Username} ({(user.IsActive ? "active" : "inactive")})");
 return 0;

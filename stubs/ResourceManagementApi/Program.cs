@@ -6,6 +6,8 @@ var app = WebApplication.CreateBuilder(args).Build();
 var users = new Dictionary<Guid, UserResponse>();
 var passwords = new Dictionary<Guid, string?>();
 var groups = new Dictionary<Guid, UserGroupResponse>();
+var roles = new Dictionary<Guid, RoleWithPermissionsResponse>();
+var scopes = app.Configuration.GetSection("ScopePermissions").Get<Dictionary<string, string[]>>()!;
 var permissions = new Dictionary<Guid, ClientPermissionResponse>();
 var clients = new Dictionary<Guid, ClientResponse>();
 var secrets = new Dictionary<Guid, string?>();
@@ -38,6 +40,46 @@ PagedResponse<T> Page<T>(IEnumerable<T> all, Func<T, string?> name, Query query)
     int number = query.PageNumber ?? 1, size = query.PageSize ?? Math.Max(found.Count, 1), pages = (found.Count + size - 1) / size;
     return new PagedResponse<T> { Items = found.Skip((number - 1) * size).Take(size).ToList(), TotalCount = found.Count, PageNumber = number, PageSize = size, TotalPages = pages, HasNext = number < pages, HasPrevious = number > 1 };
 }
+IResult SaveUser(UserResponse user, string? email, ICollection<Guid>? groupIds)
+{
+    if (groupIds?.Any(id => !groups.ContainsKey(id)) == true)
+        return Fail(404, "Unknown user group.");
+    user.Email = email;
+    user.UserGroupIds = groupIds ?? new List<Guid>();
+    return Ok(users[user.Id] = user);
+}
+IResult SaveGroup(UserGroupResponse group, string? name, Guid? parentGroupId, ICollection<Guid>? roleIds)
+{
+    if (Required(name, "Name") is { } missing)
+        return missing;
+    if (parentGroupId is { } parent && !groups.ContainsKey(parent) || roleIds?.Any(id => !roles.ContainsKey(id)) == true)
+        return Fail(404, "Unknown parent group or role.");
+    group.Name = name;
+    group.ParentGroupId = parentGroupId;
+    group.RoleIds = roleIds ?? new List<Guid>();
+    return Ok(groups[group.Id] = group);
+}
+IResult SaveRole(RoleWithPermissionsResponse role, string? name, ICollection<string>? rolePermissions)
+{
+    if (Required(name, "Name") is { } missing)
+        return missing;
+    if (rolePermissions?.FirstOrDefault(permission => permission.Split('.') is not [var scope, var action] || !scopes.TryGetValue(scope, out var offered) || !offered.Contains(action)) is { } unknown)
+        return Fail(400, $"Permission {unknown} is not offered.");
+    role.Name = name;
+    role.Permissions = rolePermissions ?? new List<string>();
+    return Ok(roles[role.Id] = role);
+}
+IResult SetStatus(UpdateUserStatusRequest request, Func<IResult> answer)
+{
+    if (request.UserIds?.Any(id => !users.ContainsKey(id)) == true)
+        return Fail(404, "Unknown user.");
+    foreach (var id in request.UserIds ?? new List<Guid>())
+        users[id].IsActive = request.IsActive;
+    return answer();
+}
+IEnumerable<UserGroupPermissionResponse> GroupPermissions(UserGroupResponse group) => group.RoleIds.Where(roles.ContainsKey).SelectMany(id => roles[id].Permissions.Select(permission =>
+    new UserGroupPermissionResponse { UserGroupId = group.Id, UserGroupName = group.Name, RoleName = roles[id].Name, Permission = permission }));
+IEnumerable<UserGroupPermissionResponse> UserPermissions(UserResponse user) => user.UserGroupIds.Where(groups.ContainsKey).SelectMany(id => GroupPermissions(groups[id]));
 
 app.Use(async (context, next) =>
 {
@@ -125,6 +167,46 @@ app.MapGet("/api/clients/{clientId:guid}", (Guid clientId) => Find(clients, clie
 app.MapGet("/api/clients/by-client-id/{clientIdentifier}", (string clientIdentifier) => Find(clients, clients.Values.FirstOrDefault(client => client.ClientId == clientIdentifier)?.Id ?? Guid.Empty, client => Ok(client)));
 app.MapPost("/api/clients/{clientId:guid}/validate", (Guid clientId, ValidateClientCredentialsRequest request) => Find(clients, clientId, client => Ok(null, secrets[client.Id] == request.ClientSecret)));
 app.MapGet("/api/clients/licensed-counts", () => Ok(new LicensedCountsResponse { UserCount = users.Count, ClientCount = clients.Count }));
+
+app.MapPost("/api/users", (CreateUserRequest request) =>
+{
+    if (Required(request.Username, "Username") is { } missing)
+        return missing;
+    if (users.Values.Any(user => user.Username == request.Username))
+        return Fail(409, $"Username {request.Username} is taken.");
+    var user = new UserResponse { Id = Guid.NewGuid(), Username = request.Username, IsActive = true };
+    passwords[user.Id] = request.Password;
+    return SaveUser(user, request.Email, request.UserGroupIds);
+});
+app.MapGet("/api/users", ([AsParameters] Query query) => Ok(Page(users.Values, user => user.Username, query)));
+app.MapPut("/api/users/{userId:guid}", (Guid userId, UpdateUserRequest request) => Find(users, userId, user => SaveUser(user, request.Email, request.UserGroupIds)));
+app.MapDelete("/api/users/{userId:guid}", (Guid userId) => Delete(users, userId));
+app.MapGet("/api/users/{userId:guid}", (Guid userId) => Find(users, userId, user => Ok(user)));
+app.MapPut("/api/users/status/paged", ([AsParameters] Query query, UpdateUserStatusRequest request) => SetStatus(request, () => Ok(Page(users.Values, user => user.Username, query))));
+app.MapPut("/api/users/status", (UpdateUserStatusRequest request) => SetStatus(request, Results.NoContent));
+app.MapPost("/api/users/{userId:guid}/reset-password", (Guid userId, ResetPasswordRequest request) => Find(users, userId, user => Ok(passwords[user.Id] = request.NewPassword)));
+
+app.MapPost("/api/user-groups", (CreateUserGroupRequest request) => SaveGroup(new UserGroupResponse { Id = Guid.NewGuid() }, request.Name, request.ParentGroupId, request.RoleIds));
+app.MapGet("/api/user-groups", ([AsParameters] Query query) => Ok(Page(groups.Values, group => group.Name, query).Items));
+app.MapPut("/api/user-groups/{groupId:guid}", (Guid groupId, UpdateUserGroupRequest request) => Find(groups, groupId, group => SaveGroup(group, request.Name, request.ParentGroupId, request.RoleIds)));
+app.MapDelete("/api/user-groups/{groupId:guid}", (Guid groupId) => Delete(groups, groupId));
+app.MapGet("/api/user-groups/{groupId:guid}", (Guid groupId) => Find(groups, groupId, group => Ok(new UserGroupWithDetailsResponse
+{
+    Id = group.Id, Name = group.Name, ParentGroupId = group.ParentGroupId, RoleIds = group.RoleIds,
+    Users = users.Values.Where(user => user.UserGroupIds.Contains(group.Id)).ToList(),
+    Roles = group.RoleIds.Where(roles.ContainsKey).Select(id => roles[id]).ToList()
+})));
+
+app.MapPost("/api/roles", (CreateRoleRequest request) => SaveRole(new RoleWithPermissionsResponse { Id = Guid.NewGuid() }, request.Name, request.Permissions));
+app.MapGet("/api/roles", ([AsParameters] Query query) => Ok(Page(roles.Values, role => role.Name, query).Items));
+app.MapPut("/api/roles/{roleId:guid}", (Guid roleId, UpdateRoleRequest request) => Find(roles, roleId, role => SaveRole(role, request.Name, request.Permissions)));
+app.MapDelete("/api/roles/{roleId:guid}", (Guid roleId) => Delete(roles, roleId));
+app.MapGet("/api/roles/{roleId:guid}", (Guid roleId) => Find(roles, roleId, role => Ok(role)));
+app.MapGet("/api/roles/scope-permissions", () => Ok(scopes.Select(scope => new ScopePermissionsResponse { Scope = scope.Key, Permissions = scope.Value })));
+
+app.MapGet("/api/user-group-permissions/groups/{userGroupId:guid}", (Guid userGroupId) => Find(groups, userGroupId, group => Ok(GroupPermissions(group))));
+app.MapGet("/api/user-group-permissions/users/{userId:guid}", (Guid userId) => Find(users, userId, user => Ok(UserPermissions(user).DistinctBy(row => row.Permission))));
+app.MapGet("/api/user-group-permissions/users/{userId:guid}/explain", (Guid userId) => Find(users, userId, user => Ok(UserPermissions(user))));
 
 app.Run();
 

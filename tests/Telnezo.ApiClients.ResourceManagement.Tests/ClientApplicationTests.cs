@@ -68,12 +68,14 @@ public class ClientApplicationTests : IClassFixture<StubServer>
     }
 
     [Fact]
-    public async Task LicensedCountsFollowTheHeldClients()
+    public async Task LicensedCountsFollowTheHeldUsersAndClients()
     {
         var client = await _server.AdministratorClient();
         var before = (await client.GetLicensedCountsAsync()).Data;
         var application = (await client.CreateClientAsync(new CreateClientRequest { ClientId = "counted", Name = "Counted" })).Data;
-        Assert.Equal(before.ClientCount + 1, (await client.GetLicensedCountsAsync()).Data.ClientCount);
+        await client.CreateUserAsync(new CreateUserRequest { Username = "counted" });
+        var after = (await client.GetLicensedCountsAsync()).Data;
+        Assert.Equal((before.UserCount + 1, before.ClientCount + 1), (after.UserCount, after.ClientCount));
         await client.DeleteClientAsync(application.Id);
         Assert.Equal(before.ClientCount, (await client.GetLicensedCountsAsync()).Data.ClientCount);
     }
