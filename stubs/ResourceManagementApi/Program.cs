@@ -11,6 +11,9 @@ var scopes = app.Configuration.GetSection("ScopePermissions").Get<Dictionary<str
 var permissions = new Dictionary<Guid, ClientPermissionResponse>();
 var clients = new Dictionary<Guid, ClientResponse>();
 var secrets = new Dictionary<Guid, string?>();
+var pictures = new Dictionary<Guid, (byte[] Bytes, string? ContentType)>();
+var documents = new Dictionary<Guid, UserDocumentResponse>();
+var documentBytes = new Dictionary<Guid, byte[]>();
 var accessTokens = new Dictionary<string, Guid>();
 var refreshTokens = new Dictionary<string, Guid>();
 var administrator = new UserResponse { Id = Guid.NewGuid(), Username = app.Configuration["Administrator:Username"], IsActive = true, UserGroupIds = new List<Guid>() };
@@ -80,6 +83,12 @@ IResult SetStatus(UpdateUserStatusRequest request, Func<IResult> answer)
 IEnumerable<UserGroupPermissionResponse> GroupPermissions(UserGroupResponse group) => group.RoleIds.Where(roles.ContainsKey).SelectMany(id => roles[id].Permissions.Select(permission =>
     new UserGroupPermissionResponse { UserGroupId = group.Id, UserGroupName = group.Name, RoleName = roles[id].Name, Permission = permission }));
 IEnumerable<UserGroupPermissionResponse> UserPermissions(UserResponse user) => user.UserGroupIds.Where(groups.ContainsKey).SelectMany(id => GroupPermissions(groups[id]));
+static async Task<byte[]> ReadAll(IFormFile file)
+{
+    using var stream = new MemoryStream();
+    await file.CopyToAsync(stream);
+    return stream.ToArray();
+}
 
 app.Use(async (context, next) =>
 {
@@ -207,6 +216,40 @@ app.MapGet("/api/roles/scope-permissions", () => Ok(scopes.Select(scope => new S
 app.MapGet("/api/user-group-permissions/groups/{userGroupId:guid}", (Guid userGroupId) => Find(groups, userGroupId, group => Ok(GroupPermissions(group))));
 app.MapGet("/api/user-group-permissions/users/{userId:guid}", (Guid userId) => Find(users, userId, user => Ok(UserPermissions(user).DistinctBy(row => row.Permission))));
 app.MapGet("/api/user-group-permissions/users/{userId:guid}/explain", (Guid userId) => Find(users, userId, user => Ok(UserPermissions(user))));
+
+app.MapPost("/api/users/{userId:guid}/profile-picture", async (Guid userId, HttpRequest request) =>
+{
+    var form = await request.ReadFormAsync();
+    if (!users.ContainsKey(userId))
+        return Fail(404, $"No user with id {userId}.");
+    if (form.Files["file"] is not { } file)
+        return Fail(400, "A file is required.");
+    pictures[userId] = (await ReadAll(file), file.ContentType);
+    return Ok(null);
+});
+app.MapGet("/api/users/{userId:guid}/profile-picture", (Guid userId) =>
+    pictures.TryGetValue(userId, out var picture) ? Results.File(picture.Bytes, picture.ContentType) : Fail(404, "No profile picture."));
+
+app.MapPost("/api/users/{userId:guid}/documents", async (Guid userId, HttpRequest request) =>
+{
+    var form = await request.ReadFormAsync();
+    if (!users.ContainsKey(userId))
+        return Fail(404, $"No user with id {userId}.");
+    if (string.IsNullOrWhiteSpace(form["name"]) || form.Files["file"] is not { } file)
+        return Fail(400, "A name and a file are required.");
+    var document = new UserDocumentResponse { Id = Guid.NewGuid(), UserId = userId, Name = form["name"], FileName = file.FileName, ContentType = file.ContentType, Size = file.Length };
+    documentBytes[document.Id] = await ReadAll(file);
+    return Ok(documents[document.Id] = document);
+});
+app.MapGet("/api/users/{userId:guid}/documents", (Guid userId) => Find(users, userId, user => Ok(documents.Values.Where(document => document.UserId == userId))));
+app.MapGet("/api/user-documents/{documentId:guid}", (Guid documentId) => Find(documents, documentId, document => Ok(document)));
+app.MapGet("/api/user-documents/{documentId:guid}/download", (Guid documentId) => Find(documentBytes, documentId, bytes => Ok(bytes)));
+app.MapPut("/api/user-documents/{documentId:guid}", (Guid documentId, UpdateUserDocumentRequest request) => Required(request.Name, "Name") ?? Find(documents, documentId, document =>
+{
+    document.Name = request.Name;
+    return Ok(document);
+}));
+app.MapDelete("/api/user-documents/{documentId:guid}", (Guid documentId) => Find(documents, documentId, document => Ok(documents.Remove(documentId) && documentBytes.Remove(documentId))));
 
 app.Run();
 
