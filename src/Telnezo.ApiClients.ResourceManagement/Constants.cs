@@ -6,7 +6,7 @@ namespace Mitevex.ApiClient.ResourceManagement
     public static class Constants
     {
         /// <summary>
-        /// The name of the HttpClient that <see cref="Services.IResourceManagementClientFactory"/> creates clients on
+        /// The default name of the HttpClient that <see cref="Services.IResourceManagementClientFactory"/> creates clients on
         /// </summary>
         public const string DefaultResourceManagementApiHttpClientName = "ResourceManagementApi";
     }

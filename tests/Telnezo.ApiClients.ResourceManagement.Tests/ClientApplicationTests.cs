@@ -1,6 +1,7 @@
 using Microsoft.Extensions.DependencyInjection;
 using Mitevex.ApiClient.Abstractions.Models;
 using Mitevex.ApiClient.ResourceManagement.Extensions;
+using Mitevex.ApiClient.ResourceManagement.Services;
 
 namespace Mitevex.ApiClient.ResourceManagement.Tests;
 
@@ -57,11 +58,17 @@ public class ClientApplicationTests : IClassFixture<StubServer>
         var token = await client.GetClientCredentialsTokenAsync("client_credentials", "reporting", "reporting-secret");
         Assert.False(string.IsNullOrEmpty(token.AccessToken));
 
+        var options = new ApiClientOptions { ClientName = "reporting", Url = _server.Address };
+        var credentials = new ClientCredentials { ClientId = "reporting", ClientSecret = "reporting-secret" };
         var service = new ServiceCollection()
-            .AddResourceManagementClient(new ApiClientOptions { ClientName = "reporting", Url = _server.Address }, new ClientCredentials { ClientId = "reporting", ClientSecret = "reporting-secret" })
+            .AddResourceManagementClient(options, credentials)
             .BuildServiceProvider()
             .GetRequiredService<IResourceManagementApiClient>();
         Assert.True((await service.GetClientsAsync()).Success);
+        // the factory registration keeps the caller's client name and URL
+        var provider = new ServiceCollection().AddResourceManagementClientFactory(options, credentials).BuildServiceProvider();
+        Assert.True((await provider.GetRequiredService<IResourceManagementApiClient>().GetClientsAsync()).Success);
+        Assert.True((await provider.GetRequiredService<IResourceManagementClientFactory>().CreateClient(_server.Address).GetClientsAsync()).Success);
 
         Assert.Equal(400, (await Assert.ThrowsAsync<resourcemanagementApiException>(() => client.GetClientCredentialsTokenAsync("password", "reporting", "reporting-secret"))).StatusCode);
         Assert.Equal(401, (await Assert.ThrowsAsync<resourcemanagementApiException>(() => client.GetClientCredentialsTokenAsync("client_credentials", "reporting", "wrong"))).StatusCode);

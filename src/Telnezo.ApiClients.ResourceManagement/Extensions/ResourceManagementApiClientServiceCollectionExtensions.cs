@@ -24,12 +24,12 @@ namespace Mitevex.ApiClient.ResourceManagement.Extensions
         {
             var options = new ApiClientOptions
             {
-                ClientName = Constants.DefaultResourceManagementApiHttpClientName,
-                Url = "http://localhost:5000"
+                ClientName = clientOptions.ClientName ?? Constants.DefaultResourceManagementApiHttpClientName,
+                Url = clientOptions.Url ?? "http://localhost:5000"
             };
 
             AddResourceManagementClient(services, options, clientCredentials);
-            services.AddScoped<IResourceManagementClientFactory, ResourceManagementClientFactory>();
+            services.AddScoped<IResourceManagementClientFactory>(provider => new ResourceManagementClientFactory(provider.GetRequiredService<System.Net.Http.IHttpClientFactory>(), options.ClientName));
             return services;
         }
 

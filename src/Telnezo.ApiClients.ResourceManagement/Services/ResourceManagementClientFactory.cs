@@ -8,19 +8,22 @@ namespace Mitevex.ApiClient.ResourceManagement.Services
     }
 
     /// <summary>
-    /// Creates Resource management clients on the HttpClient named <see cref="Constants.DefaultResourceManagementApiHttpClientName"/>
+    /// Creates Resource management clients on the HttpClient that the client options name
     /// </summary>
     public class ResourceManagementClientFactory : IResourceManagementClientFactory
     {
         private readonly System.Net.Http.IHttpClientFactory _httpClientFactory;
+        private readonly string _clientName;
 
         /// <summary>
         /// Creates the factory over the HttpClient factory of the dependency injection
         /// </summary>
         /// <param name="httpClientFactory">The HttpClient factory to take the named HttpClient from</param>
-        public ResourceManagementClientFactory(System.Net.Http.IHttpClientFactory httpClientFactory)
+        /// <param name="clientName">The name of the HttpClient</param>
+        public ResourceManagementClientFactory(System.Net.Http.IHttpClientFactory httpClientFactory, string clientName)
         {
             _httpClientFactory = httpClientFactory;
+            _clientName = clientName;
         }
 
         /// <summary>
@@ -30,7 +33,7 @@ namespace Mitevex.ApiClient.ResourceManagement.Services
         /// <returns>The client.</returns>
         public IResourceManagementApiClient CreateClient(string address)
         {
-            return new ResourceManagementApiClient(_httpClientFactory.CreateClient(Constants.DefaultResourceManagementApiHttpClientName)) { BaseUrl = address };
+            return new ResourceManagementApiClient(_httpClientFactory.CreateClient(_clientName)) { BaseUrl = address };
         }
     }
 }
