@@ -13,7 +13,7 @@ namespace Mitevex.ApiClient.ResourceManagement.Extensions
         /// <summary>
         /// Sets up dependency injection for Resource management using the specified configuration
         /// </summary>
-        /// <param name="services">The service collection to add the client factory for <see cref="ResourceManagementClient"/> to.</param>
+        /// <param name="services">The service collection to add the client factory for <see cref="ResourceManagementApiClient"/> to.</param>
         /// <param name="clientOptions">The client configuration element to use</param>
         /// <param name="clientCredentials">The client credentials to use</param>
         /// <returns>The modified service collection.</returns>
@@ -36,7 +36,7 @@ namespace Mitevex.ApiClient.ResourceManagement.Extensions
         /// <summary>
         /// Sets up dependency injection for Resource management using the specified configuration
         /// </summary>
-        /// <param name="services">The service collection to add the client factory for <see cref="ResourceManagementClient"/> to.</param>
+        /// <param name="services">The service collection to add the client factory for <see cref="ResourceManagementApiClient"/> to.</param>
         /// <param name="clientOptions">The client configuration element to use</param>
         /// <param name="clientCredentials">The client credentials to use</param>
         /// <returns>The modified service collection.</returns>
